@@ -1,4 +1,3 @@
-using System.Collections.Concurrent;
 using BepInEx;
 using BepInEx.Logging;
 using UnityEngine;
